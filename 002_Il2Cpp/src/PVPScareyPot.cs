@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 

@@ -1,7 +1,5 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
@@ -29,7 +27,7 @@ namespace Unity.Burst.Intrinsics
 				// A null instance pointer is passed because the target is static. The single
 				// argument slot carries the raw address itself, not a pointer to a copy, so the
 				// native method reads through the caller's memory.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 				// Any exception the native side set is raised here as a managed exception, before
 				// the result pointer is touched.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -50,7 +48,7 @@ namespace Unity.Burst.Intrinsics
 				// A null argument array is only acceptable because the native signature has zero
 				// parameters. Adding a parameter would need a stackalloc slot like the other
 				// wrappers.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -67,7 +65,7 @@ namespace Unity.Burst.Intrinsics
 				*args = (IntPtr)mem_addr;
 				// The address value is passed as the argument itself; the native side dereferences
 				// it.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -84,7 +82,7 @@ namespace Unity.Burst.Intrinsics
 				*args = (IntPtr)mem_addr;
 				// As in the other loads, the exception check happens before unboxing, so a
 				// throwing call never reaches the dereference.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}

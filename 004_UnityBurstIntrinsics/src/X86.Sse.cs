@@ -22,7 +22,7 @@ namespace Unity.Burst.Intrinsics
                     IntPtr intPtr = default;
                     // The routine is static, so the instance pointer is IntPtr.Zero. It takes no
                     // arguments, so the argument array is null.
-                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
+                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out intPtr);
                     // The native exception must be checked before the result is touched. On
                     // failure the returned pointer is not a valid boxed value, and unboxing it
                     // would read invalid memory.
@@ -54,7 +54,7 @@ namespace Unity.Burst.Intrinsics
                 *ptr2 = (void*)ptr;
                 // Static call, so no instance pointer. The one-slot array built above is the full
                 // argument list.
-                IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr2, ref intPtr);
+                IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr2, out intPtr);
                 // Turns a native exception into a managed one before the boxed result is read.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The 16-byte v128 result comes back boxed. It is copied out of the box by value,

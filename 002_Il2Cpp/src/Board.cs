@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+
+namespace Il2Cpp;
+
+/// <summary>
+/// Managed view of the native Board. Only the wrapping constructor is needed here; its subclasses and
+/// the fields that hold it do the rest.
+/// </summary>
+public class Board : MonoBehaviour
+{
+	/// <summary>
+	/// Wraps an existing native object without running any native constructor.
+	/// </summary>
+	public Board(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
