@@ -13,7 +13,7 @@ public class Cpp2ILInjectedTests
 	}
 
 	[FieldOffset(Offset = "0x18")]
-	private int annotatedField;
+	public int AnnotatedField;
 
 	[Fact]
 	public void AttributesReadBackAsTheStringsGiven()
@@ -22,7 +22,7 @@ public class Cpp2ILInjectedTests
 		AddressAttribute address = method.GetCustomAttribute<AddressAttribute>();
 		Assert.Equal(("0x1A2B3C", "0x1A1B3C", "0x4F"), (address.RVA, address.Offset, address.Length));
 		Assert.Equal("0x6000123", method.GetCustomAttribute<TokenAttribute>().Token);
-		FieldInfo field = typeof(Cpp2ILInjectedTests).GetField(nameof(annotatedField), BindingFlags.NonPublic | BindingFlags.Instance);
+		FieldInfo field = typeof(Cpp2ILInjectedTests).GetField(nameof(AnnotatedField));
 		Assert.Equal("0x18", field.GetCustomAttribute<FieldOffsetAttribute>().Offset);
 	}
 }

@@ -126,6 +126,7 @@ public class GameTests
 
 		var prefab = NativeGame.Make<GameObject>();
 		var player = new CtrlPlayer();
+		Assert.Equal(("CtrlPlayer..ctor", player.Pointer, (object)null), game.LastCall);
 		var others = NativeGame.Make<Dictionary<string, BasePlayer>>();
 		main.playerPrefab = prefab;
 		main.myPlayer = player;

@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 using Unity.VisualScripting;
 using UnityEngine.EventSystems;
 using Xunit;
@@ -15,13 +17,15 @@ public class VisualScriptingTests
 	}
 
 	[Fact]
-	public void HandlersRunTheirNativeConstructorOnTheirOwnObject()
+	public unsafe void HandlersRunTheirNativeConstructorOnAnObjectOfTheirOwnClass()
 	{
 		var division = new DivisionHandler();
 		Assert.Equal(("DivisionHandler..ctor", division.Pointer, (object)null), game.LastCall);
 		var subtraction = new SubtractionHandler();
 		Assert.Equal(("SubtractionHandler..ctor", subtraction.Pointer, (object)null), game.LastCall);
-		Assert.NotEqual(division.Pointer, subtraction.Pointer);
+		// A native object's header starts with its class.
+		Assert.Equal(IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "DivisionHandler"), *(IntPtr*)division.Pointer);
+		Assert.Equal(IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "SubtractionHandler"), *(IntPtr*)subtraction.Pointer);
 	}
 
 	[Fact]
@@ -32,6 +36,6 @@ public class VisualScriptingTests
 		listener.OnSubmit(eventData);
 		Assert.Equal(("UnityOnSubmitMessageListener.OnSubmit", listener.Pointer, (object)eventData.Pointer), game.LastCall);
 		listener.OnSubmit(null);
-		Assert.Equal((object)System.IntPtr.Zero, game.LastCall.Arg);
+		Assert.Equal((object)IntPtr.Zero, game.LastCall.Arg);
 	}
 }
