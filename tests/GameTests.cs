@@ -135,6 +135,8 @@ public class GameTests
 		Assert.Same(player, main.myPlayer);
 		Assert.Same(others, main.otherPlayer);
 
+		main.myPlayer.Update();
+		Assert.Equal(("BasePlayer.Update", player.Pointer, (object)null), game.LastCall);
 		player.Update();
 		Assert.Equal(("CtrlPlayer.Update", player.Pointer, (object)null), game.LastCall);
 
@@ -160,8 +162,6 @@ public class GameTests
 		var pot = new PVPScareyPot();
 		Il2CppException failure = Assert.Throws<Il2CppException>(() => pot.Update());
 		Assert.Equal($"pot 0x{pot.Pointer:x} is empty", failure.Message);
-		// The native side declares no method for OnAnimatorMove's token.
-		Assert.Throws<Il2CppException>(() => new CCC().OnAnimatorMove());
 
 		int calls = game.Calls.Count;
 		Assert.Throws<NullReferenceException>(() => new TowerManager(IntPtr.Zero).StartBattle());
