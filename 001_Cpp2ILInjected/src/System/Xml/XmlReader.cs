@@ -20,8 +20,9 @@ namespace System.Xml {
             (1 << (int)XmlNodeType.CDATA);
 
         /// <summary>
-        /// Element and EndElement are included along with the text kinds, so typed content can be
-        /// read from a positioned element as well as from text.
+        /// The text kinds, an attribute, and the kinds that content reading skips or resolves
+        /// (comments, processing instructions, entity references) can start a typed content read;
+        /// an EndElement gives empty content. A start Element is not among them.
         /// </summary>
         static uint CanReadContentAsBitmap =
             (1 << (int)XmlNodeType.Attribute) |
@@ -29,7 +30,10 @@ namespace System.Xml {
             (1 << (int)XmlNodeType.Whitespace) |
             (1 << (int)XmlNodeType.SignificantWhitespace) |
             (1 << (int)XmlNodeType.CDATA) |
-            (1 << (int)XmlNodeType.Element) |
+            (1 << (int)XmlNodeType.EntityReference) |
+            (1 << (int)XmlNodeType.ProcessingInstruction) |
+            (1 << (int)XmlNodeType.Comment) |
+            (1 << (int)XmlNodeType.EndEntity) |
             (1 << (int)XmlNodeType.EndElement);
 
         /// <summary>
