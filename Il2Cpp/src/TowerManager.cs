@@ -46,22 +46,22 @@ namespace Il2Cpp
 			// The result is discarded; the call only makes a wrapper with no native object throw
 			// here, before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exc;
 			// Null arguments because the native method takes none; any native exception comes back
 			// through the out pointer instead of being thrown.
-			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Turns a non-zero exception pointer into a managed exception, so a failure in the
 			// game's code surfaces at this call.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe void Start()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 22834, XrefRangeEnd = 22842, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -69,9 +69,9 @@ namespace Il2Cpp
 		public unsafe void Update()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 22842, XrefRangeEnd = 22851, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -79,9 +79,9 @@ namespace Il2Cpp
 		public unsafe void FightOver()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_FightOver_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_FightOver_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 22851, XrefRangeEnd = 22852, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -89,9 +89,9 @@ namespace Il2Cpp
 		public unsafe void StartBattle()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_StartBattle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_StartBattle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
@@ -99,9 +99,9 @@ namespace Il2Cpp
 		public unsafe void UpdateText()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_UpdateText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr_UpdateText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -112,9 +112,9 @@ namespace Il2Cpp
 		[CallerCount(0)]
 		public unsafe TowerManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerManager>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(TowerManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -132,12 +132,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(TowerManager.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
+				IntPtr pointer;
+				IL2CPP.il2cpp_field_static_get_value(TowerManager.NativeFieldInfoPtr_Instance, &pointer);
 				// A zero pointer means no manager exists yet, and it is returned as null;
 				// otherwise the pool hands back a wrapper for that native object.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TowerManager>(intPtr2);
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TowerManager>(pointer);
 			}
 			set
 			{
@@ -153,15 +152,15 @@ namespace Il2Cpp
 			{
 				// The field is read at the object's address plus the field offset, which is looked
 				// up again on every access.
-				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_board));
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Board>(intPtr);
+				IntPtr pointer = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_board));
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Board>(pointer);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the garbage collector's write barrier; a raw pointer
 				// write could leave the collector unaware of the new reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((long)objectPointer + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -187,10 +186,9 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(TowerManager.NativeFieldInfoPtr_OptionData, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Dictionary<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>(intPtr2);
+				IntPtr pointer;
+				IL2CPP.il2cpp_field_static_get_value(TowerManager.NativeFieldInfoPtr_OptionData, &pointer);
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Dictionary<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>(pointer);
 			}
 			set
 			{
@@ -206,13 +204,13 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_plantDamages));
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<TowerManager.PlantDamage>>(intPtr);
+				IntPtr pointer = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_plantDamages));
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<TowerManager.PlantDamage>>(pointer);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_plantDamages)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((long)objectPointer + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_plantDamages)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -266,13 +264,13 @@ namespace Il2Cpp
 			[CachedScanResults(RefRangeStart = 22808, RefRangeEnd = 22809, XrefRangeStart = 22773, XrefRangeEnd = 22808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe PlantDamage(Plant plant) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlantDamage>.NativeClassPtr))
 			{
-				IntPtr intPtr;
+				IntPtr exc;
 				// A one-slot argument block on the stack holds the plant pointer; a null plant is
 				// passed as a zero pointer.
-				IntPtr* intPtr2 = stackalloc IntPtr[1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(plant);
-				IL2CPP.il2cpp_runtime_invoke(TowerManager.PlantDamage.NativeMethodInfoPtr__ctor_Public_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(plant);
+				IL2CPP.il2cpp_runtime_invoke(TowerManager.PlantDamage.NativeMethodInfoPtr__ctor_Public_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 22809, XrefRangeEnd = 22815, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -280,9 +278,9 @@ namespace Il2Cpp
 			public unsafe void Update()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IL2CPP.il2cpp_runtime_invoke(TowerManager.PlantDamage.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exc;
+				IL2CPP.il2cpp_runtime_invoke(TowerManager.PlantDamage.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[CachedScanResults(RefRangeStart = 22825, RefRangeEnd = 22828, XrefRangeStart = 22815, XrefRangeEnd = 22825, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -290,9 +288,9 @@ namespace Il2Cpp
 			public unsafe void Die()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IL2CPP.il2cpp_runtime_invoke(TowerManager.PlantDamage.NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exc;
+				IL2CPP.il2cpp_runtime_invoke(TowerManager.PlantDamage.NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			public PlantDamage(IntPtr pointer) : base(pointer)
@@ -306,13 +304,13 @@ namespace Il2Cpp
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.PlantDamage.NativeFieldInfoPtr_plant));
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(intPtr);
+					IntPtr pointer = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.PlantDamage.NativeFieldInfoPtr_plant));
+					return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(pointer);
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.PlantDamage.NativeFieldInfoPtr_plant)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((long)objectPointer + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.PlantDamage.NativeFieldInfoPtr_plant)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -323,13 +321,13 @@ namespace Il2Cpp
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.PlantDamage.NativeFieldInfoPtr_textMesh));
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshPro>(intPtr);
+					IntPtr pointer = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.PlantDamage.NativeFieldInfoPtr_textMesh));
+					return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshPro>(pointer);
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.PlantDamage.NativeFieldInfoPtr_textMesh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((long)objectPointer + (long)IL2CPP.il2cpp_field_get_offset(TowerManager.PlantDamage.NativeFieldInfoPtr_textMesh)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

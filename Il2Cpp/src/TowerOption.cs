@@ -91,13 +91,13 @@ namespace Il2Cpp
             System.IntPtr ex;
             // The method takes no arguments. One slot is still allocated so that a valid pointer
             // is passed, and the runtime reads none of it.
-            System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
+            System.IntPtr* param = stackalloc System.IntPtr[1];
             // Start is resolved against the object's runtime class, so a native subclass that
             // overrides it runs its own version. The other methods are invoked directly through
             // their fixed handles.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
             // Native exceptions come back through ex rather than being thrown. Skipping this check
-            // would let a failed call pass silently and leave ret meaningless.
+            // would let a failed call pass silently.
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -108,8 +108,8 @@ namespace Il2Cpp
             // OnAnimOver and OnSelected are invoked non-virtually, so they always run
             // TowerOption's own native body.
             System.IntPtr ex;
-            System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAnimOver_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
+            System.IntPtr* param = stackalloc System.IntPtr[1];
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAnimOver_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -118,8 +118,8 @@ namespace Il2Cpp
         public unsafe void OnSelected()
         {
             System.IntPtr ex;
-            System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
+            System.IntPtr* param = stackalloc System.IntPtr[1];
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -128,7 +128,7 @@ namespace Il2Cpp
         public unsafe Il2Cpp.PlantType GetBasicPlant()
         {
             System.IntPtr ex;
-            System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
+            System.IntPtr* param = stackalloc System.IntPtr[1];
             System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBasicPlant_Private_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native result comes back as a boxed PlantType. It is unboxed and copied out
@@ -142,7 +142,7 @@ namespace Il2Cpp
         public unsafe Il2Cpp.PlantType GetMixedPlant()
         {
             System.IntPtr ex;
-            System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
+            System.IntPtr* param = stackalloc System.IntPtr[1];
             System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMixedPlant_Private_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(Il2Cpp.PlantType*) IL2CPP.il2cpp_object_unbox(ret);
@@ -153,7 +153,7 @@ namespace Il2Cpp
         public unsafe Il2Cpp.PlantType GetSuperPlant()
         {
             System.IntPtr ex;
-            System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
+            System.IntPtr* param = stackalloc System.IntPtr[1];
             System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSuperPlant_Private_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(Il2Cpp.PlantType*) IL2CPP.il2cpp_object_unbox(ret);
@@ -164,7 +164,7 @@ namespace Il2Cpp
         public unsafe Il2Cpp.PlantType GetUltiPlant()
         {
             System.IntPtr ex;
-            System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
+            System.IntPtr* param = stackalloc System.IntPtr[1];
             System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUltiPlant_Private_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(Il2Cpp.PlantType*) IL2CPP.il2cpp_object_unbox(ret);
@@ -175,8 +175,8 @@ namespace Il2Cpp
         public unsafe TowerOption() : this (IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerOption>.NativeClassPtr))
         {
             System.IntPtr ex;
-            System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
+            System.IntPtr* param = stackalloc System.IntPtr[1];
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -196,8 +196,8 @@ namespace Il2Cpp
             {
                 // The field offset is queried on every access instead of being cached. The value
                 // read here is the raw object pointer stored at that offset.
-                System.IntPtr objectPointer = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis));
-                System.IntPtr returnValue = *(System.IntPtr*) objectPointer;
+                System.IntPtr fieldAddress = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis));
+                System.IntPtr returnValue = *(System.IntPtr*) fieldAddress;
                 // A zero pointer comes back as null. Any other value goes through the object pool,
                 // which returns a wrapper for the native object.
                 return returnValue == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(returnValue);
@@ -216,8 +216,8 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr objectPointer = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_introduce));
-                System.IntPtr returnValue = *(System.IntPtr*) objectPointer;
+                System.IntPtr fieldAddress = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_introduce));
+                System.IntPtr returnValue = *(System.IntPtr*) fieldAddress;
                 return returnValue == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppTMPro.TextMeshProUGUI>(returnValue);
             }
             set
@@ -233,10 +233,10 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr objectPointer = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theOptionType));
+                System.IntPtr fieldAddress = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theOptionType));
                 // Enum fields are read and written in place as raw values. They hold no object
                 // reference, so no write barrier is needed.
-                return *(Il2Cpp.TowerOptionType*) objectPointer;
+                return *(Il2Cpp.TowerOptionType*) fieldAddress;
             }
             set
             {
@@ -248,8 +248,8 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr objectPointer = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
-                return *(Il2Cpp.PlantType*) objectPointer;
+                System.IntPtr fieldAddress = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
+                return *(Il2Cpp.PlantType*) fieldAddress;
             }
             set
             {
@@ -261,10 +261,10 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr objectPointer = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description));
+                System.IntPtr fieldAddress = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description));
                 // Each read converts the native string into a new managed string. A zero field
                 // comes back as null.
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) objectPointer);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldAddress);
             }
             set
             {
@@ -315,8 +315,8 @@ namespace Il2Cpp
             public unsafe __c() : this (IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 System.IntPtr ex;
-                System.IntPtr* param = stackalloc System.IntPtr[0 == 0 ? 1 : 0];
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
+                System.IntPtr* param = stackalloc System.IntPtr[1];
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 

@@ -59,14 +59,14 @@ namespace Il2Cpp
         public override unsafe void Awake()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             // Resolves the method through the object's virtual table before invoking it, so an
             // override on the native object's actual class runs. The other methods here invoke
             // their stored method pointer directly.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TowerOptionMenu.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TowerOptionMenu.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             // Turns an exception thrown in native code into a managed one. It has to follow the
             // invoke straight away, before anything relies on the call having finished.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(1)]
@@ -74,11 +74,11 @@ namespace Il2Cpp
         public unsafe void InitOptions()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             // Unlike Awake, this invokes the stored method pointer directly, so no override is
             // looked up.
-            IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.NativeMethodInfoPtr_InitOptions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.NativeMethodInfoPtr_InitOptions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -93,9 +93,9 @@ namespace Il2Cpp
             // pointer and lives on the stack only for this call.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(towerOption);
-            IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.NativeMethodInfoPtr_SelectOption_Public_Void_TowerOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.NativeMethodInfoPtr_SelectOption_Public_Void_TowerOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -107,9 +107,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 57473, XrefRangeEnd = 57481, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe TowerOptionMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerOptionMenu>.NativeClassPtr))
         {
-            IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -125,9 +125,9 @@ namespace Il2Cpp
             [CachedScanResults(RefRangeStart = 6968, RefRangeEnd = 7944, XrefRangeStart = 6968, XrefRangeEnd = 7944, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerOptionMenu.__c>.NativeClassPtr))
             {
-                IntPtr num;
-                IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc;
+                IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -142,13 +142,13 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-                IntPtr num1;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_0_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_0_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native result comes back boxed. Unboxing it and reading one bool gives the
                 // predicate's answer. This read comes after the exception check, so a failed call
                 // never reaches it.
-                return *(bool*) IL2CPP.il2cpp_object_unbox(num2);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
 
             [CallerCount(0)]
@@ -158,10 +158,10 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-                IntPtr num1;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_1_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(num2);
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_1_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
 
             [CallerCount(0)]
@@ -171,10 +171,10 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-                IntPtr num1;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_2_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(num2);
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_2_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
 
             [CallerCount(0)]
@@ -184,10 +184,10 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-                IntPtr num1;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_3_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(num2);
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_3_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
 
             [CallerCount(0)]
@@ -197,10 +197,10 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-                IntPtr num1;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_4_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(num2);
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_4_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
 
             [CallerCount(0)]
@@ -210,10 +210,10 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-                IntPtr num1;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_5_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(num2);
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_5_Internal_Boolean_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -226,11 +226,11 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(opt));
-                IntPtr num1;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_6_Internal_Int32_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TowerOptionMenu.__c.NativeMethodInfoPtr__InitOptions_b__2_6_Internal_Int32_KeyValuePair_2_TowerOptionType_ValueTuple_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same unboxing as the predicates above, but the boxed result is read as an int.
-                return *(int*) IL2CPP.il2cpp_object_unbox(num2);
+                return *(int*) IL2CPP.il2cpp_object_unbox(result);
             }
 
             static __c()
@@ -266,17 +266,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9, (void*) &num);
-                    IntPtr num1 = num;
-                    __c @object;
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9, &pointer);
                     // Zero in the static slot means no instance is stored, so null is returned
                     // instead of a wrapper.
-                    if (!(num1 == IntPtr.Zero))
-                        @object = Il2CppObjectPool.Get<__c>(num1);
-                    else
-                        @object = null;
-                    return @object;
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<__c>(pointer);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -285,17 +279,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_0, (void*) &num);
-                    IntPtr num1 = num;
-                    Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>> @object;
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_0, &pointer);
                     // Zero means no delegate is stored in this slot, and the getter then returns
                     // null. The other delegate getters below follow the same rule.
-                    if (!(num1 == IntPtr.Zero))
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(num1);
-                    else
-                        @object = null;
-                    return @object;
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(pointer);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -304,15 +292,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_1, (void*) &num);
-                    IntPtr num1 = num;
-                    Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>> @object;
-                    if (!(num1 == IntPtr.Zero))
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(num1);
-                    else
-                        @object = null;
-                    return @object;
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_1, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(pointer);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_1, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -321,15 +303,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_2, (void*) &num);
-                    IntPtr num1 = num;
-                    Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>> @object;
-                    if (!(num1 == IntPtr.Zero))
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(num1);
-                    else
-                        @object = null;
-                    return @object;
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_2, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(pointer);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_2, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -338,15 +314,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_3, (void*) &num);
-                    IntPtr num1 = num;
-                    Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>> @object;
-                    if (!(num1 == IntPtr.Zero))
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(num1);
-                    else
-                        @object = null;
-                    return @object;
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_3, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(pointer);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_3, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -355,15 +325,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_4, (void*) &num);
-                    IntPtr num1 = num;
-                    Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>> @object;
-                    if (!(num1 == IntPtr.Zero))
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(num1);
-                    else
-                        @object = null;
-                    return @object;
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_4, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(pointer);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_4, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -372,15 +336,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_5, (void*) &num);
-                    IntPtr num1 = num;
-                    Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>> @object;
-                    if (!(num1 == IntPtr.Zero))
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(num1);
-                    else
-                        @object = null;
-                    return @object;
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_5, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>>>(pointer);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_5, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -389,15 +347,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_6, (void*) &num);
-                    IntPtr num1 = num;
-                    Il2CppSystem.Func<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>, int> @object;
-                    if (!(num1 == IntPtr.Zero))
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Func<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>, int>>(num1);
-                    else
-                        @object = null;
-                    return @object;
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_6, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<KeyValuePair<TowerOptionType, Il2CppSystem.ValueTuple<string, int>>, int>>(pointer);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(TowerOptionMenu.__c.NativeFieldInfoPtr___9__2_6, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
