@@ -117,18 +117,17 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr raw;
-                IL2CPP.il2cpp_field_static_get_value(Extract_card.NativeFieldInfoPtr_CardPath, &raw);
-                IntPtr intPtr = raw;
+                IntPtr pointer;
+                IL2CPP.il2cpp_field_static_get_value(Extract_card.NativeFieldInfoPtr_CardPath, &pointer);
                 Dictionary<FunctionCardType, string> result;
                 // A zero native pointer maps to null rather than to an empty wrapper.
-                if (intPtr == IntPtr.Zero)
+                if (pointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Dictionary<FunctionCardType, string>>(intPtr);
+                    result = Il2CppObjectPool.Get<Dictionary<FunctionCardType, string>>(pointer);
                 }
                 return result;
             }

@@ -92,12 +92,12 @@ public partial class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
-			return *(int*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
+			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)) = value;
 		}
 	}
 
@@ -105,12 +105,12 @@ public partial class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress));
-			return *(int*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress));
+			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress)) = value;
 		}
 	}
 
@@ -118,12 +118,12 @@ public partial class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
-			return *(float*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
+			return *(float*)ptr;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
 		}
 	}
 
@@ -131,12 +131,12 @@ public partial class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time));
-			return *(float*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time));
+			return *(float*)ptr;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time)) = value;
 		}
 	}
 
@@ -144,18 +144,18 @@ public partial class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			IntPtr pointer = *(IntPtr*)ptr;
 			Board result;
 			// A zero field means no board. Any other pointer is mapped to a managed wrapper
 			// through the object pool.
-			if (intPtr == (IntPtr)0)
+			if (pointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Board>(intPtr);
+				result = Il2CppObjectPool.Get<Board>(pointer);
 			}
 			return result;
 		}
@@ -163,8 +163,8 @@ public partial class Tower5_quest : MonoBehaviour
 		{
 			// Reference fields are stored through the GC write barrier so the collector tracks the
 			// new reference. A plain pointer write would bypass it.
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -172,25 +172,25 @@ public partial class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_missionZombie));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_missionZombie));
+			IntPtr pointer = *(IntPtr*)ptr;
 			Zombie result;
 			// A zero pointer gives null, as for board.
-			if (intPtr == (IntPtr)0)
+			if (pointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Zombie>(intPtr);
+				result = Il2CppObjectPool.Get<Zombie>(pointer);
 			}
 			return result;
 		}
 		set
 		{
 			// Stored through the write barrier, as for board.
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_missionZombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_missionZombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -198,25 +198,25 @@ public partial class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_missionZombie2));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_missionZombie2));
+			IntPtr pointer = *(IntPtr*)ptr;
 			Zombie result;
 			// A zero pointer gives null here too.
-			if (intPtr == (IntPtr)0)
+			if (pointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Zombie>(intPtr);
+				result = Il2CppObjectPool.Get<Zombie>(pointer);
 			}
 			return result;
 		}
 		set
 		{
 			// Stored through the write barrier here too.
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_missionZombie2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_missionZombie2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -224,12 +224,12 @@ public partial class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temp));
-			return *(int*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temp));
+			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temp)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temp)) = value;
 		}
 	}
 }

@@ -113,11 +113,11 @@ namespace Il2Cpp
             {
                 var fieldPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP
                     .il2cpp_field_get_offset(NativeFieldInfoPtr_changeSprites));
-                var object2 = *(IntPtr*)fieldPtr;
+                var pointer = *(IntPtr*)fieldPtr;
                 // A zero pointer in the field comes back as null. Any other value is wrapped
                 // through the object pool, so the same native list maps to a pooled wrapper rather
                 // than a fresh one each time.
-                return object2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<Transform>>(object2);
+                return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<Transform>>(pointer);
             }
 
             set
@@ -125,9 +125,9 @@ namespace Il2Cpp
                 // This stores through the GC write barrier rather than a raw pointer write, so the
                 // collector sees the new reference. Assigning null stores a zero pointer, which
                 // the getter then reports as null.
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                    intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeSprites),
+                var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer,
+                    objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeSprites),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -176,15 +176,15 @@ namespace Il2Cpp
             {
                 var fieldPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP
                     .il2cpp_field_get_offset(NativeFieldInfoPtr_defaultAction));
-                var object2 = *(IntPtr*)fieldPtr;
-                return object2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(object2);
+                var pointer = *(IntPtr*)fieldPtr;
+                return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer);
             }
 
             set
             {
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                    intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultAction),
+                var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer,
+                    objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultAction),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -234,8 +234,7 @@ namespace Il2Cpp
             [CachedScanResults(RefRangeStart = 6968, RefRangeEnd = 7944, XrefRangeStart = 6968, XrefRangeEnd = 7944, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
-                var ptr = NativeMethodInfoPtr__ctor_Public_Void_0;
-                var o = IL2CPP.il2cpp_runtime_invoke(ptr,
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
                     null, 
                     out var ex);
@@ -254,9 +253,9 @@ namespace Il2Cpp
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.Il2CppObjectBaseToPtr(z);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Instead_b__146_0_Internal_Boolean_Zombie_0, ptr, (void**)array, out var ex);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Instead_b__146_0_Internal_Boolean_Zombie_0, ptr, (void**)array, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -270,9 +269,9 @@ namespace Il2Cpp
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.Il2CppObjectBaseToPtr(param);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetMindControl_b__185_0_Internal_Boolean_AnimatorControllerParameter_0, ptr, (void**)array, out var ex);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetMindControl_b__185_0_Internal_Boolean_AnimatorControllerParameter_0, ptr, (void**)array, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             [CallerCount(0)]
@@ -281,9 +280,9 @@ namespace Il2Cpp
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.Il2CppObjectBaseToPtr(z);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetFreeze_b__197_0_Internal_Boolean_Zombie_0, ptr, (void**)array, out var ex);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetFreeze_b__197_0_Internal_Boolean_Zombie_0, ptr, (void**)array, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             [CallerCount(0)]
@@ -292,9 +291,9 @@ namespace Il2Cpp
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.Il2CppObjectBaseToPtr(z);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetCold_b__206_0_Internal_Boolean_Zombie_0, ptr, (void**)array, out var ex);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetCold_b__206_0_Internal_Boolean_Zombie_0, ptr, (void**)array, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -312,9 +311,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<__c>(intPtr);
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<__c>(pointer);
                 }
                 set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
@@ -326,9 +325,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__146_0, &intPtr);
-                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Zombie, bool>>(intPtr);
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__146_0, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Zombie, bool>>(pointer);
                 }
                 set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__146_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
@@ -341,9 +340,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__181_0, &intPtr);
-                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(intPtr);
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__181_0, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(pointer);
                 }
                 set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__181_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
@@ -352,11 +351,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__185_0, &intPtr);
-                    return intPtr == IntPtr.Zero
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__185_0, &pointer);
+                    return pointer == IntPtr.Zero
                         ? null
-                        : Il2CppObjectPool.Get<Il2CppSystem.Func<AnimatorControllerParameter, bool>>(intPtr);
+                        : Il2CppObjectPool.Get<Il2CppSystem.Func<AnimatorControllerParameter, bool>>(pointer);
                 }
                 set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__185_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
@@ -365,9 +364,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__197_0, &intPtr);
-                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Zombie, bool>>(intPtr);
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__197_0, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Zombie, bool>>(pointer);
                 }
                 set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__197_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
@@ -376,9 +375,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__206_0, &intPtr);
-                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Zombie, bool>>(intPtr);
+                    IntPtr pointer;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__206_0, &pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Zombie, bool>>(pointer);
                 }
                 set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__206_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
