@@ -12,22 +12,22 @@ public partial class CCC : MonoBehaviour
 {
     /// <summary>
     /// Forwards to the native Start through the IL2CPP runtime. A native exception comes back in
-    /// intPtr rather than being thrown, so the check after the call is what surfaces it here.
+    /// exc rather than being thrown, so the check after the call is what surfaces it here.
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 100488, XrefRangeEnd = 100498, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
         // Passes null for the arguments because the native Start takes none. The method pointer
         // must already be resolved by the static constructor.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
         // This must follow the invoke. Without it, a native failure would pass unnoticed and
         // execution would continue.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -35,11 +35,11 @@ public partial class CCC : MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -49,11 +49,11 @@ public partial class CCC : MonoBehaviour
         // Throws if this wrapper has no native object behind it, so a bad instance fails here
         // before the invoke.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAnimatorMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAnimatorMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(138)]
@@ -61,11 +61,11 @@ public partial class CCC : MonoBehaviour
     public unsafe CCC()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CCC>.NativeClassPtr))
     {
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -102,20 +102,19 @@ public partial class CCC : MonoBehaviour
             // Finds the field by adding its runtime offset to the object's base address. The
             // offset comes from the runtime, so a change in the native layout does not break this
             // code.
-            IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator);
+            IntPtr pointer = *(IntPtr*)fieldAddress;
             // A zero pointer maps to null. Anything else goes through the object pool, which wraps
             // the native object.
-            Animator result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Animator>(intPtr2) : null);
-            return result;
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Animator>(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes through the GC write barrier so the collector sees the new reference. A plain
             // pointer store could let the referenced object be collected. A null value stores
             // zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -123,16 +122,15 @@ public partial class CCC : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb)));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            Rigidbody2D result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Rigidbody2D>(intPtr2) : null);
-            return result;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb);
+            IntPtr pointer = *(IntPtr*)fieldAddress;
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rigidbody2D>(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Uses the same barriered write as animator, which applies to every reference field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

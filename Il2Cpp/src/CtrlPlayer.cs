@@ -16,12 +16,12 @@ public partial class CtrlPlayer : BasePlayer
     public unsafe new void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
         // Invokes the CtrlPlayer native Update resolved below, not the base class method.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -29,11 +29,11 @@ public partial class CtrlPlayer : BasePlayer
     public unsafe CtrlPlayer()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CtrlPlayer>.NativeClassPtr))
     {
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

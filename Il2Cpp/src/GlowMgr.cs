@@ -29,13 +29,10 @@ public class GlowMgr : MonoBehaviour
          MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe GlowMgr() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlowMgr>.NativeClassPtr))
     {
-        var ___methodInfo = NativeMethodInfoPtr__ctor_Public_Void_0;
-        var ___args = (void**)null;
-        IntPtr ___exc;
-        var ___objRef = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(___methodInfo, ___objRef, ___args, out ___exc);
-        // Native errors arrive in ___exc instead of throwing, so they are rethrown here.
-        Il2CppException.RaiseExceptionIfNecessary(___exc);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        // Native errors arrive in exc instead of throwing, so they are rethrown here.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

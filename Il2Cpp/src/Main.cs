@@ -14,11 +14,11 @@ public partial class Main : MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -26,11 +26,11 @@ public partial class Main : MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -40,17 +40,17 @@ public partial class Main : MonoBehaviour
         // Checks the instance before the argument is converted, so a dead wrapper fails before a
         // native string is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        IntPtr exc;
         // The native call takes an array of argument pointers. This holds one slot for the single
         // string argument.
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(msgValue);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(msgValue);
 
         // Passes the one-element argument array. Its order and count must match the native OnEnter
         // signature of a single string.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnter_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnter_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -58,11 +58,11 @@ public partial class Main : MonoBehaviour
     public unsafe Main()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Main>.NativeClassPtr))
     {
-        var intPtr = default(IntPtr);
+        IntPtr exc;
 
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public Main(IntPtr pointer)
@@ -93,15 +93,14 @@ public partial class Main : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerPrefab)));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            GameObject result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null);
-            return result;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerPrefab);
+            IntPtr pointer = *(IntPtr*)fieldAddress;
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -109,15 +108,14 @@ public partial class Main : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myPlayer)));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            BasePlayer result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<BasePlayer>(intPtr2) : null);
-            return result;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myPlayer);
+            IntPtr pointer = *(IntPtr*)fieldAddress;
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<BasePlayer>(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -129,19 +127,18 @@ public partial class Main : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherPlayer)));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherPlayer);
+            IntPtr pointer = *(IntPtr*)fieldAddress;
             // Wraps the native dictionary. Changes through this wrapper act on the same native
             // table.
-            Dictionary<string, BasePlayer> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<string, BasePlayer>>(intPtr2) : null);
-            return result;
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Dictionary<string, BasePlayer>>(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null value stores zero, which clears the native table reference without clearing
             // its contents.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
