@@ -523,11 +523,11 @@ public sealed class DivisionHandler : BinaryOperatorHandler
 		// because the constructor takes no parameters. Il2CppObjectBaseToPtrNotNull means a
 		// wrapper without a native pointer fails here rather than passing a null this to native
 		// code.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var ___arg3_ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		// A native exception thrown by the constructor comes back through the out parameter and is
 		// rethrown here as a managed exception. Without this check a failed construction would go
 		// unnoticed and leave a partly built object.
-		Il2CppException.RaiseExceptionIfNecessary(___arg3_ex);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -18,7 +18,7 @@ namespace Unity.VisualScripting
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityOnSubmitMessageListener.NativeMethodInfoPtr_OnSubmit_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(UnityOnSubmitMessageListener.NativeMethodInfoPtr_OnSubmit_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception comes back as a pointer and is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -29,8 +29,7 @@ namespace Unity.VisualScripting
         public unsafe UnityOnSubmitMessageListener() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityOnSubmitMessageListener>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityOnSubmitMessageListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(UnityOnSubmitMessageListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
