@@ -34,7 +34,7 @@ namespace Unity.Burst.Intrinsics
 				// il2cpp_runtime_invoke hands back value-type results boxed, so the 16 bytes are
 				// read out of the box. The exception check above must run first, because when the
 				// call throws there is no valid box to unbox.
-				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(v128*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -50,7 +50,7 @@ namespace Unity.Burst.Intrinsics
 				// wrappers.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(v128*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -67,7 +67,7 @@ namespace Unity.Burst.Intrinsics
 				// it.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(v128*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -84,7 +84,7 @@ namespace Unity.Burst.Intrinsics
 				// throwing call never reaches the dereference.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(v128*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>

@@ -19,17 +19,17 @@ namespace Unity.Burst.Intrinsics
                 {
                     // Receives a native exception object, if one is thrown. It stays zero when the
                     // call succeeds.
-                    IntPtr intPtr = default;
+                    IntPtr exception = default;
                     // The routine is static, so the instance pointer is IntPtr.Zero. It takes no
                     // arguments, so the argument array is null.
-                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out intPtr);
+                    IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exception);
                     // The native exception must be checked before the result is touched. On
                     // failure the returned pointer is not a valid boxed value, and unboxing it
                     // would read invalid memory.
-                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The runtime returns value types boxed. Unboxing gives a pointer to the raw
                     // bool inside the box, which is then copied out by dereferencing it.
-                    return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((System.IntPtr)intPtr2);
+                    return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
         }
@@ -46,20 +46,20 @@ namespace Unity.Burst.Intrinsics
             public static v128 load_ps(void* ptr)
             {
                 // Set only if the native call throws.
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 // il2cpp_runtime_invoke expects an array of pointers to each argument. Here the
                 // single argument is itself a pointer, so the slot holds ptr's value. The slot
                 // lives on the stack and is only valid for the duration of this call.
-                void** ptr2 = stackalloc void*[1];
-                *ptr2 = (void*)ptr;
+                void** args = stackalloc void*[1];
+                *args = ptr;
                 // Static call, so no instance pointer. The one-slot array built above is the full
                 // argument list.
-                IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr2, out intPtr);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, args, out exception);
                 // Turns a native exception into a managed one before the boxed result is read.
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The 16-byte v128 result comes back boxed. It is copied out of the box by value,
                 // so the caller's copy does not depend on the lifetime of the native box.
-                return *(v128*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((System.IntPtr)intPtr2);
+                return *(v128*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
