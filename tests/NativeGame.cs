@@ -36,16 +36,16 @@ public sealed unsafe class NativeGame
 	public NativeGame()
 	{
 		IntPtr towerManager = Class("TowerManager");
-		NativeSide.DeclareField(towerManager, "Instance", 8, true);
-		NativeSide.DeclareField(towerManager, "board", 8);
-		NativeSide.DeclareField(towerManager, "status", 4);
-		NativeSide.DeclareField(towerManager, "OptionData", 8, true);
-		NativeSide.DeclareField(towerManager, "plantDamages", 8);
+		NativeSide.DeclareField(towerManager, "Instance", IntPtr.Size, true);
+		NativeSide.DeclareField(towerManager, "board", IntPtr.Size);
+		NativeSide.DeclareField(towerManager, "status", sizeof(int));
+		NativeSide.DeclareField(towerManager, "OptionData", IntPtr.Size, true);
+		NativeSide.DeclareField(towerManager, "plantDamages", IntPtr.Size);
 		Record(towerManager, "TowerManager", (100664104, "Awake"), (100664105, "Start"), (100664106, "Update"), (100664107, "FightOver"),
 			(100664108, "StartBattle"), (100664111, "UpdateText"), (100664112, ".ctor"));
 		IntPtr plantDamage = NativeSide.DeclareClass(Game, "", "PlantDamage", outer: towerManager);
-		IntPtr plant = NativeSide.DeclareField(plantDamage, "plant", 8);
-		NativeSide.DeclareField(plantDamage, "textMesh", 8);
+		IntPtr plant = NativeSide.DeclareField(plantDamage, "plant", IntPtr.Size);
+		NativeSide.DeclareField(plantDamage, "textMesh", IntPtr.Size);
 		NativeSide.DeclareMethod(plantDamage, 100664114, ".ctor", (self, args) =>
 		{
 			*(IntPtr*)At(self, plant) = args[0];
@@ -58,11 +58,11 @@ public sealed unsafe class NativeGame
 		IntPtr uiButton = Class("UIButton");
 		Record(uiButton, "UIButton", (0, "Start"));
 		IntPtr towerOption = Class("TowerOption", uiButton);
-		NativeSide.DeclareField(towerOption, "axis", 8);
-		NativeSide.DeclareField(towerOption, "introduce", 8);
-		NativeSide.DeclareField(towerOption, "theOptionType", 4);
-		IntPtr thePlantType = NativeSide.DeclareField(towerOption, "thePlantType", 4);
-		NativeSide.DeclareField(towerOption, "description", 8);
+		NativeSide.DeclareField(towerOption, "axis", IntPtr.Size);
+		NativeSide.DeclareField(towerOption, "introduce", IntPtr.Size);
+		NativeSide.DeclareField(towerOption, "theOptionType", sizeof(int));
+		IntPtr thePlantType = NativeSide.DeclareField(towerOption, "thePlantType", sizeof(int));
+		NativeSide.DeclareField(towerOption, "description", IntPtr.Size);
 		Record(towerOption, "TowerOption", (100667144, "Start"), (100667145, "OnAnimOver"), (100667147, "OnSelected"), (100667153, ".ctor"));
 		// Each GetXPlant computes its own step from the option's plant type: Basic +1 up to Ulti +4.
 		int step = 0;
@@ -76,7 +76,7 @@ public sealed unsafe class NativeGame
 		IntPtr baseMenu = Class("BaseMenu");
 		Record(baseMenu, "BaseMenu", (0, "Awake"));
 		IntPtr menu = Class("TowerOptionMenu", baseMenu);
-		NativeSide.DeclareField(menu, "towerOptions", 8);
+		NativeSide.DeclareField(menu, "towerOptions", IntPtr.Size);
 		Record(menu, "TowerOptionMenu", (100667160, "Awake"), (100667161, "InitOptions"), (100667163, ".ctor"));
 		NativeSide.DeclareMethod(menu, 100667162, "SelectOption", (self, args) => Log("TowerOptionMenu.SelectOption", self, args[0]));
 		IntPtr menuClosures = DeclareClosureClass(menu, "<>9__2_0", "<>9__2_1", "<>9__2_2", "<>9__2_3", "<>9__2_4", "<>9__2_5", "<>9__2_6");
@@ -91,7 +91,7 @@ public sealed unsafe class NativeGame
 			NativeSide.Box(((OptionEntry*)args[0])->Count + IL2CPP.Il2CppStringToManaged(((OptionEntry*)args[0])->Text).Length));
 
 		IntPtr tower5 = Class("Tower5_quest");
-		foreach ((string name, int size) in new[] { ("id", 4), ("progress", 4), ("timer", 4), ("time", 4), ("board", 8), ("missionZombie", 8), ("missionZombie2", 8), ("temp", 4) })
+		foreach ((string name, int size) in new[] { ("id", sizeof(int)), ("progress", sizeof(int)), ("timer", sizeof(float)), ("time", sizeof(float)), ("board", IntPtr.Size), ("missionZombie", IntPtr.Size), ("missionZombie2", IntPtr.Size), ("temp", sizeof(int)) })
 			NativeSide.DeclareField(tower5, name, size);
 		IntPtr progress = IL2CPP.GetIl2CppField(tower5, "progress");
 		Record(tower5, "Tower5_quest", (100667105, "Awake"), (100667106, "Update"), (100667110, ".ctor"));
@@ -101,7 +101,7 @@ public sealed unsafe class NativeGame
 			return Log("Tower5_quest.MissionUpdate", self);
 		});
 		IntPtr tower6 = Class("Tower6_quest", tower5);
-		IntPtr bonus = NativeSide.DeclareField(tower6, "bonus", 8);
+		IntPtr bonus = NativeSide.DeclareField(tower6, "bonus", sizeof(long));
 		Record(tower6, "Tower6_quest", (100667112, ".ctor"));
 		NativeSide.DeclareMethod(tower6, 100667111, "MissionUpdate", (self, args) =>
 		{
@@ -111,12 +111,12 @@ public sealed unsafe class NativeGame
 		});
 
 		IntPtr zombie = Class("Zombie", Class("Entity"));
-		foreach ((string name, int size) in new[] { ("lastTakeDamageDuring", 4), ("poisonDamageMaxTime", 4), ("droppedSun", 1), ("eatGarlic", 1), ("revived", 1), ("changeSprites", 8), ("defaultAction", 8) })
+		foreach ((string name, int size) in new[] { ("lastTakeDamageDuring", sizeof(float)), ("poisonDamageMaxTime", sizeof(float)), ("droppedSun", sizeof(bool)), ("eatGarlic", sizeof(bool)), ("revived", sizeof(bool)), ("changeSprites", IntPtr.Size), ("defaultAction", IntPtr.Size) })
 			NativeSide.DeclareField(zombie, name, size);
 		int layer = 8;
 		foreach (string name in new[] { "butterLayer", "kelpLayer", "iceLayer" })
 		{
-			IntPtr field = NativeSide.DeclareField(zombie, name, 4, true);
+			IntPtr field = NativeSide.DeclareField(zombie, name, sizeof(int), true);
 			*(int*)NativeSide.StaticStorage(field) = layer++;
 		}
 		IntPtr zombieClosures = DeclareClosureClass(zombie, "<>9__146_0", "<>9__181_0", "<>9__185_0", "<>9__197_0", "<>9__206_0");
@@ -135,8 +135,8 @@ public sealed unsafe class NativeGame
 		IntPtr cardUI = Class("CardUI");
 		Record(cardUI, "CardUI", (0, "Awake"), (0, "Start"), (0, "CDUpdate"));
 		IntPtr card = Class("Extract_card", cardUI);
-		NativeSide.DeclareField(card, "theCardType", 4);
-		NativeSide.DeclareField(card, "CardPath", 8, true);
+		NativeSide.DeclareField(card, "theCardType", sizeof(int));
+		NativeSide.DeclareField(card, "CardPath", IntPtr.Size, true);
 		Record(card, "Extract_card", (100664647, "Awake"), (100664648, "Start"), (100664649, "CDUpdate"), (100664650, "ClickedEvent"), (100664652, ".ctor"));
 
 		IntPtr originalPosition = default, shakeDuration = default, shakeMagnitude = default;
@@ -146,24 +146,24 @@ public sealed unsafe class NativeGame
 			*(float*)NativeSide.StaticStorage(shakeDuration) = 0.5f;
 			*(float*)NativeSide.StaticStorage(shakeMagnitude) = 0.25f;
 		});
-		originalPosition = NativeSide.DeclareField(screenShake, "originalPosition", 12, true);
-		ShakeDuration = shakeDuration = NativeSide.DeclareField(screenShake, "shakeDuration", 4, true);
-		shakeMagnitude = NativeSide.DeclareField(screenShake, "shakeMagnitude", 4, true);
+		originalPosition = NativeSide.DeclareField(screenShake, "originalPosition", sizeof(Vector3), true);
+		ShakeDuration = shakeDuration = NativeSide.DeclareField(screenShake, "shakeDuration", sizeof(float), true);
+		shakeMagnitude = NativeSide.DeclareField(screenShake, "shakeMagnitude", sizeof(float), true);
 		Record(screenShake, "ScreenShake", (100667117, "Awake"), (100667118, "Update"), (100667121, ".ctor"));
 		NativeSide.DeclareMethod(screenShake, 100667119, "CheckShake", (self, args) => NativeSide.Box(*(float*)NativeSide.StaticStorage(shakeDuration) > 0));
 
 		IntPtr main = Class("Main");
-		NativeSide.DeclareField(main, "playerPrefab", 8);
-		NativeSide.DeclareField(main, "myPlayer", 8);
-		NativeSide.DeclareField(main, "otherPlayer", 8);
+		NativeSide.DeclareField(main, "playerPrefab", IntPtr.Size);
+		NativeSide.DeclareField(main, "myPlayer", IntPtr.Size);
+		NativeSide.DeclareField(main, "otherPlayer", IntPtr.Size);
 		Record(main, "Main", (100669808, "Start"), (100669809, "Update"), (100669811, ".ctor"));
 		NativeSide.DeclareMethod(main, 100669810, "OnEnter", (self, args) => Log("Main.OnEnter", self, IL2CPP.Il2CppStringToManaged(args[0])));
 		IntPtr basePlayer = Class("BasePlayer");
 		Record(basePlayer, "BasePlayer", (0, "Update"));
 		Record(Class("CtrlPlayer", basePlayer), "CtrlPlayer", (100669806, "Update"), (100669807, ".ctor"));
 		IntPtr ccc = Class("CCC");
-		NativeSide.DeclareField(ccc, "animator", 8);
-		NativeSide.DeclareField(ccc, "rb", 8);
+		NativeSide.DeclareField(ccc, "animator", IntPtr.Size);
+		NativeSide.DeclareField(ccc, "rb", IntPtr.Size);
 		Record(ccc, "CCC", (100669802, "Start"), (100669803, "Update"), (100669805, ".ctor"));
 		Record(Class("GlowMgr"), "GlowMgr", (100663346, ".ctor"));
 		IntPtr pot = Class("PVPScareyPot");
@@ -239,9 +239,9 @@ public sealed unsafe class NativeGame
 		IntPtr instance = default, closures = default;
 		closures = NativeSide.DeclareClass(Game, "", "<>c", outer: outer, staticInitialiser: () =>
 			*(IntPtr*)NativeSide.StaticStorage(instance) = IL2CPP.il2cpp_object_new(closures));
-		instance = NativeSide.DeclareField(closures, "<>9", 8, true);
+		instance = NativeSide.DeclareField(closures, "<>9", IntPtr.Size, true);
 		foreach (string field in delegateFields)
-			NativeSide.DeclareField(closures, field, 8, true);
+			NativeSide.DeclareField(closures, field, IntPtr.Size, true);
 		return closures;
 	}
 }

@@ -157,10 +157,10 @@ internal static unsafe class NativeRuntime
 	{
 		if (value == null)
 			return IntPtr.Zero;
-		IntPtr str = Allocate(StringClass, HeaderSize + sizeof(int) + 2 * (value.Length + 1));
+		IntPtr str = Allocate(StringClass, HeaderSize + sizeof(int) + sizeof(char) * (value.Length + 1));
 		*(int*)(str + HeaderSize) = value.Length;
 		fixed (char* chars = value)
-			Buffer.MemoryCopy(chars, (void*)(str + HeaderSize + sizeof(int)), 2 * value.Length, 2 * value.Length);
+			Buffer.MemoryCopy(chars, (void*)(str + HeaderSize + sizeof(int)), sizeof(char) * value.Length, sizeof(char) * value.Length);
 		return str;
 	}
 
